@@ -1,0 +1,2 @@
+#:project ../src/Analytics.csproj
+analytics.AnalyticsTracker.TrackPageView(false, args);
