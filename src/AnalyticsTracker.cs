@@ -10,24 +10,24 @@ namespace analytics
         }
 
 
-        public static void TrackPageView(bool packageName, params string[] p)
+        public static void TrackPageView(bool packageName, params string[] parts)
         {
-            TrackPageViewId(packageName, PROPERTY_ID, p);
+            TrackPageViewId(packageName, PROPERTY_ID, parts);
         }
 
 
-        public static void TrackPageViewId(bool packageName, string id, params string[] p)
+        public static void TrackPageViewId(bool packageName, string id, params string[] parts)
         {
             // Parts are joined with "/" between them only: ("a","b","c") gives "a/b/c"; no parts
             // gives an empty path, and null parts add nothing between slashes.
             string path = string.Empty;
-            for (int i = 0; i < p.Length; ++i)
+            for (int i = 0; i < parts.Length; ++i)
             {
                 if (i != 0)
                 {
                     path += "/";
                 }
-                path += p[i];
+                path += parts[i];
             }
             kairo.unity.analytics.AnalyticsTracker.TrackPageView(packageName, id, path);
         }
